@@ -56,9 +56,10 @@ namespace BlankControllerWriter.Dlg
             {
                 var list = dlgMain.GetSelectableControllerName();
                 DataGridControlType.Rows.Clear();
-                // The grid keeps exactly one row; this page reads only Rows[0].Cells[0].
-                DataGridControlType.Rows.Add();
                 ((DataGridViewComboBoxColumn)DataGridControlType.Columns[0]).DataSource = list;
+                // The grid keeps exactly one row; this page reads only Rows[0].Cells[0]. It is added
+                // after the DataSource is set, as Mono gives a column's DataSource only to new cells.
+                DataGridControlType.Rows.Add();
                 var slaveName = ((JxcController)dlgMain.currentSlave).BlankControllerName;
                 // Prefer the connected controller's own type when it is offered, else the first
                 // entry.
