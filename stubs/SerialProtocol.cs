@@ -42,11 +42,16 @@ namespace ActController2.Serial.Protocol
         {
             var lines = ReadLines();
             var index = FindLine(lines, portName, station);
-            controllerName = index < 0 ? null : lines[index][2];
-            actuatorName = index < 0 ? null : lines[index].Length > 3 ? lines[index][3] : string.Empty;
-            if (index >= 0) return SerialErrorCode.NoError;
-            Thread.Sleep(TimeoutMilliseconds);
-            return SerialErrorCode.Timeout;
+            if (index < 0)
+            {
+                controllerName = actuatorName = null;
+                Thread.Sleep(TimeoutMilliseconds);
+                return SerialErrorCode.Timeout;
+            }
+
+            controllerName = lines[index][2];
+            actuatorName = lines[index].Length > 3 ? lines[index][3] : string.Empty;
+            return SerialErrorCode.NoError;
         }
 
         /// <summary>Writes the controller type and the actuator into a station.</summary>

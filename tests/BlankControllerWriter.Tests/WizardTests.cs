@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BlankControllerWriter.Ctrl;
 using BlankControllerWriter.Dlg;
-using JXCController;
 using Xunit;
 
 namespace BlankControllerWriter.Tests
