@@ -74,10 +74,10 @@ namespace BlankControllerWriter.Dlg
             ProgressChangedEventArgs e
         )
         {
-            // The range check uses the bar's limits from before Maximum is replaced below.
+            // The range check uses the new maximum, which replaces the bar's below.
             if (e.UserState is ProgressUserState progresUserState)
                 if (ProgressBar.Minimum <= e.ProgressPercentage
-                    && e.ProgressPercentage <= ProgressBar.Maximum)
+                    && e.ProgressPercentage <= progresUserState.ProgressMax)
                 {
                     // Value is set one above the target, then both are stepped back; e.g.
                     // ProgressMax 10, progress 4: Maximum 11, Value 5, Maximum 10, Value 4.
@@ -104,13 +104,12 @@ namespace BlankControllerWriter.Dlg
             // Result must not be read after cancellation, since the Result getter throws then.
             if (e.Cancelled)
             {
+                homePanelPage = true;
                 MessageBox.Show(Resources.MsgCanceled, Resources.MsgInfoTitle, MessageBoxButtons.OK,
                     MessageBoxIcon.Asterisk);
-                return;
             }
-
-
-            if (dlgMain.WritableControllers.Count == 0
+            // Nor after the search threw, since the getter rethrows its error.
+            else if (e.Error != null || dlgMain.WritableControllers.Count == 0
                 || (SerialProtocol.SerialErrorCode)e.Result != SerialProtocol.SerialErrorCode.NoError)
             {
                 homePanelPage = true;

@@ -70,8 +70,8 @@ namespace BlankControllerWriter.Dlg
 
             // Clear first so no pick made under the previous controller type carries over.
             DataGridSelectActuator.ClearAllComboBox();
-            DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value.ToString());
-            DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value.ToString(), false);
+            DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value?.ToString());
+            DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value?.ToString(), false);
             needResetGrid = false;
         }
 
@@ -131,8 +131,10 @@ namespace BlankControllerWriter.Dlg
                 if (DataGridSelectActuator.SetActuator(dlgActCode.TextInput.Text.ToUpper()))
                     MessageBox.Show(Resources.MsgModelNotExists, Resources.MsgInfoTitle, MessageBoxButtons.OK,
                         MessageBoxIcon.Asterisk);
-                DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value.ToString(), false);
+                DataGridSelectActuator.ResetComboBox(DataGridControlType.Rows[0].Cells[0].Value?.ToString(), false);
             }
+
+            dlgActCode.Dispose();
         }
 
         private void DataGridActuatorResult_RowEnter(object sender, DataGridViewCellEventArgs e)

@@ -82,6 +82,22 @@ namespace BlankControllerWriter.Tests
                 Assert.True(wizard.Dlg.Visible);
                 Assert.Equal(new[] { "Information" }, wizard.Modals);
                 Assert.True(wizard.Find<PageConnectController>("PageConnectController").Visible);
+                Assert.True(wizard.Find<Button>("BtnCenter").Visible);
+            }
+        }
+
+        [Fact]
+        public void SearchThatThrowsShowsAnError()
+        {
+            using (var wizard = new Wizard(Sample))
+            {
+                // The port fails after the search has found its controllers.
+                wizard.Find<PageConnectController>("PageConnectController").BackgroundWorker.DoWork +=
+                    (sender, e) => throw new IOException("The port is closed.");
+                wizard.Search();
+
+                Assert.Equal(new[] { "Error" }, wizard.Modals);
+                Assert.True(wizard.Find<Button>("BtnCenter").Visible);
             }
         }
 
