@@ -75,13 +75,13 @@ namespace BlankControllerWriter.Dlg
         )
         {
             // The range check uses the new maximum, which replaces the bar's below.
-            if (e.UserState is ProgressUserState progresUserState)
+            if (e.UserState is ProgressUserState progressUserState)
                 if (ProgressBar.Minimum <= e.ProgressPercentage
-                    && e.ProgressPercentage <= progresUserState.ProgressMax)
+                    && e.ProgressPercentage <= progressUserState.ProgressMax)
                 {
                     // Value is set one above the target, then both are stepped back; e.g.
                     // ProgressMax 10, progress 4: Maximum 11, Value 5, Maximum 10, Value 4.
-                    ProgressBar.Maximum = progresUserState.ProgressMax;
+                    ProgressBar.Maximum = progressUserState.ProgressMax;
                     ProgressBar.Maximum++;
                     ProgressBar.Value = e.ProgressPercentage + 1;
                     ProgressBar.Maximum--;
@@ -89,8 +89,8 @@ namespace BlankControllerWriter.Dlg
 
                     ProgressBar.Refresh();
 
-                    LblProgress.Text = progresUserState.TextProgress;
-                    LblInfo.Text = progresUserState.TextInfo;
+                    LblProgress.Text = progressUserState.TextProgress;
+                    LblInfo.Text = progressUserState.TextInfo;
                 }
         }
 
