@@ -69,7 +69,7 @@ namespace BlankControllerWriter.Dlg
             BackgroundWorker.RunWorkerAsync();
         }
 
-        private void BackgroundWorker1_ProgressChanged(
+        private void BackgroundWorker_ProgressChanged(
             object sender,
             ProgressChangedEventArgs e
         )
@@ -94,7 +94,7 @@ namespace BlankControllerWriter.Dlg
                 }
         }
 
-        private void BackgroundWorker1_RunWorkerCompleted(
+        private void BackgroundWorker_RunWorkerCompleted(
             object sender,
             RunWorkerCompletedEventArgs e
         )
