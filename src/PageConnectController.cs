@@ -24,7 +24,7 @@ namespace BlankControllerWriter.Dlg
             InitializeComponent();
             // The caller supplies the search; it runs on the worker thread and must set e.Result
             // to a SerialErrorCode.
-            BackgroundWorker.DoWork += doWorkEvent.Invoke;
+            BackgroundWorker.DoWork += doWorkEvent;
         }
 
         public override bool OnFollowingPage()
