@@ -90,8 +90,7 @@ namespace BlankControllerWriter.Dlg
 
         public override void Initialize()
         {
-            ((DataGridViewComboBoxCell)DataGridSelectActuator.Rows[0].Cells[0]).Value =
-                Resources.DataGridUnselectedText;
+            DataGridSelectActuator.Rows[0].Cells[0].Value = Resources.DataGridUnselectedText;
         }
 
         private void OnDataGridSelectActuatorComboBoxSelectedIndexChanged(List<string> results)
