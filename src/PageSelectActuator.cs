@@ -31,8 +31,8 @@ namespace BlankControllerWriter.Dlg
 
         public override void InitToolTip(ToolTip toolTip)
         {
-            toolTip.SetToolTip(BtnInputActCode, Resources.ToolTipPageConnetActuatorBtnInputActCode);
-            toolTip.SetToolTip(LabelResult, Resources.ToolTipPageConnetActuatorLabelResult);
+            toolTip.SetToolTip(BtnInputActCode, Resources.ToolTipPageConnectActuatorBtnInputActCode);
+            toolTip.SetToolTip(LabelResult, Resources.ToolTipPageConnectActuatorLabelResult);
         }
 
         public override bool OnPreviousPage()

@@ -123,15 +123,15 @@ namespace BlankControllerWriter.Properties {
             }
         }
 
-        internal static string ToolTipPageConnetActuatorBtnInputActCode {
+        internal static string ToolTipPageConnectActuatorBtnInputActCode {
             get {
-                return ResourceManager.GetString("ToolTipPageConnetActuatorBtnInputActCode", resourceCulture);
+                return ResourceManager.GetString("ToolTipPageConnectActuatorBtnInputActCode", resourceCulture);
             }
         }
 
-        internal static string ToolTipPageConnetActuatorLabelResult {
+        internal static string ToolTipPageConnectActuatorLabelResult {
             get {
-                return ResourceManager.GetString("ToolTipPageConnetActuatorLabelResult", resourceCulture);
+                return ResourceManager.GetString("ToolTipPageConnectActuatorLabelResult", resourceCulture);
             }
         }
 
